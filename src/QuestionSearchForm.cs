@@ -15,7 +15,7 @@ namespace Bradatra.Reception.Offline {
 		}
 
 		void cmdCancel_Click(object sender, EventArgs e) {
-			Hide();
+			Close();
 		}
 		
 		/// <summary>
@@ -31,8 +31,8 @@ namespace Bradatra.Reception.Offline {
 		}
 
 		/// <summary>
-		/// Runs on every show because Cancel only hides the form. A cancelled dialog leaves an
-		/// empty selection.
+		/// Runs on every show because closing the dialog only hides it. A cancelled dialog leaves
+		/// an empty selection.
 		/// </summary>
 		void QuestionSearchForm_Shown(object sender, EventArgs e) {
 			SelectedQuestions = new List<Question>();
@@ -46,7 +46,7 @@ namespace Bradatra.Reception.Offline {
 		void cmdAdd_Click(object sender, EventArgs e) 
 		{
             SelectedQuestions = lstQuestions.GetSelectedItems<Question>();
-			Hide();
+			Close();
 		}
 
 		void QuestionSearchForm_Load(object sender, EventArgs e)

@@ -6,7 +6,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 {
 	public static class EnumHelper
 	{
-		public static string GetDescription<T>(T value)
+		public static string GetDescription<T>(this T value)
 			where T : struct, IComparable
 		{
 			FieldInfo fi = typeof(T).GetField(value.ToString());

@@ -6,7 +6,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 {
 	static class ListBoxHelper
 	{
-		public static List<T> GetSelectedItems<T>(ListBox listBox)
+		public static List<T> GetSelectedItems<T>(this ListBox listBox)
 		{
 			List<T> ret = new List<T>();
 

@@ -16,7 +16,7 @@ namespace Bradatra.Reception.Offline.Reports
 		protected Document CreateDefaultDocument()
 		{
 			Document d = new Document();
-			PageSetup ps = d.DefaultPageSetup;
+			PageSetup ps = d.DefaultPageSetup.Clone();
 			ps.PageFormat = PageFormat.A4;
 			ps.TopMargin = Mm(7);
 			ps.RightMargin = Mm(6);
@@ -37,6 +37,7 @@ namespace Bradatra.Reception.Offline.Reports
 			dataStyle.Font.Bold = false;
 
 			Section cr = d.AddSection();
+			cr.PageSetup = ps;
 			cr.PageSetup.PageFormat = PageFormat.A4;
 			return d;
 		}

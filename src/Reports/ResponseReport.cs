@@ -41,7 +41,7 @@ namespace Bradatra.Reception.Offline.Reports
 			Table t = s.AddTable();
 			t.Borders.Style = BorderStyle.None;
 			
-			var ps = s.Document.DefaultPageSetup;
+			var ps = s.PageSetup;
 			// Text width is the page width minus the side margins. With an A4 width of 210 mm this
 			// is 210 − 30 − 15 = 165 mm, split 60/40 into 99 mm and 66 mm.
 			Unit tw = (Unit)ps.PageWidth - 
@@ -64,7 +64,7 @@ namespace Bradatra.Reception.Offline.Reports
 		protected Document CreateDefaultDocument()
 		{
 			Document d = new Document();
-			PageSetup ps = d.DefaultPageSetup;
+			PageSetup ps = d.DefaultPageSetup.Clone();
 			ps.PageFormat = PageFormat.A4;
 			ps.TopMargin = Mm(20);
 			ps.RightMargin = Mm(15);
@@ -87,6 +87,7 @@ namespace Bradatra.Reception.Offline.Reports
 			TitleStyle.ParagraphFormat.Alignment = ParagraphAlignment.Center;
 
 			Section s = d.AddSection();
+			s.PageSetup = ps;
 			s.PageSetup.PageFormat = PageFormat.A4;
 			
 			return d;

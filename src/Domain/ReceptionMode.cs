@@ -1,0 +1,8 @@
+namespace Bradatra.Reception.Offline.Domain
+{
+	public enum ReceptionMode
+	{
+		PersonalReception,
+		VideoConferenceCall
+	}
+}

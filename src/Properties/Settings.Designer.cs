@@ -1,0 +1,28 @@
+namespace Bradatra.Reception.Offline.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.SettingsSerializeAs(global::System.Configuration.SettingsSerializeAs.Xml)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::Bradatra.Reception.Offline.Domain.User LastUser {
+            get {
+                return ((global::Bradatra.Reception.Offline.Domain.User)(this["LastUser"]));
+            }
+            set {
+                this["LastUser"] = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Bradatra.Reception.Offline.Reports
+{
+	public enum ReportType
+	{
+		Corner,
+		Line,
+		Dispatch
+	}
+}
