@@ -68,6 +68,8 @@ namespace Bradatra.Reception.Offline.Tests
 			Assert.Contains(mode == Personal ? "начальник отдела" : "заместитель главы", letter);
 			if (type == ResponseType.WrittenResponse)
 				Assert.Contains("сообщаем дорога будет отремонтирована.", letter);
+			if (type == ResponseType.AdditionalReceptionRequired)
+				Assert.Contains("Вам будет обеспечен дополнительный приём в режиме", letter);
 		}
 
 		[Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 
@@ -145,6 +146,13 @@ namespace Bradatra.Reception.Offline.Tests
 			Assert.Equal("[{\"ID\":7},{\"ID\":9}]", first["Questions"].ToString(Formatting.None));
 			Assert.Equal("12", (string)first["Address"]["House"]);
 			Assert.Equal(new[] { 1, 2 }, saved.Values.Select(r => (int)r["Number"]).OrderBy(n => n));
+
+			// The key that protects each request's symmetric key is one that can't be factored today.
+			using (RSACryptoServiceProvider key = new RSACryptoServiceProvider())
+			{
+				key.FromXmlString(Resources.DataEncryptionKey);
+				Assert.True(key.KeySize >= 2048);
+			}
 		}
 
 		[Fact]

@@ -7,7 +7,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 	{
 		public static byte[] Encrypt(byte[] data, RSAParameters parameters)
 		{
-			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(512))
+			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(2048))
 			{
 				rsaProv.ImportParameters(parameters);
 
@@ -17,7 +17,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 
 		public static byte[] Decrypt(byte[] data, RSAParameters parameters)
 		{
-			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(512))
+			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(2048))
 			{
 				rsaProv.ImportParameters(parameters);
 
@@ -27,7 +27,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 
 		public static byte[] Encrypt(byte[] data, string xmlParameters)
 		{
-			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(512))
+			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(2048))
 			{
 				rsaProv.FromXmlString(xmlParameters);
 
@@ -37,7 +37,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 
 		public static byte[] Decrypt(byte[] data, string xmlParameters)
 		{
-			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(512))
+			using (RSACryptoServiceProvider rsaProv = new RSACryptoServiceProvider(2048))
 			{
 				rsaProv.FromXmlString(xmlParameters);
 
@@ -85,7 +85,7 @@ namespace Bradatra.Reception.Offline.Infrastructure
 
 		static byte[] Decrypt(byte[] data, RSACryptoServiceProvider rsaProv)
 		{
-			byte[] rijKeyAndIVEncrypted = ExtractBytes(data, 0, 64);
+			byte[] rijKeyAndIVEncrypted = ExtractBytes(data, 0, rsaProv.KeySize / 8);
 			byte[] rijKeyAndIV = rsaProv.Decrypt(rijKeyAndIVEncrypted, false);
 
 			using (RijndaelManaged rij = new RijndaelManaged())

@@ -28,7 +28,7 @@ namespace Bradatra.Reception.Offline.Reports
                     ));
 
             s.AddParagraph("Решение поставленного(ых) в Вашем устном обращении вопроса(ов) входит в компетенцию " + req.Response.SelectedDepartment + ".", "Content");
-            p = s.AddParagraph(string.Format("По результатам приёма в режиме {0} из {1} Вам будет обеспечен {1} приём в режиме ", ModeNames[callRequest.Mode], req.User.Department), "Content");
+            p = s.AddParagraph(string.Format("По результатам приёма в режиме {0} из {1} Вам будет обеспечен дополнительный приём в режиме ", ModeNames[callRequest.Mode], req.User.Department), "Content");
             p.AddFormattedText("(видео-конференц-связи, видеосвязи, аудиосвязи, иных видов связи)", TextFormat.Italic);
             p.AddText(" уполномоченным лицом " + req.Response.SelectedDepartment + ", в компетенцию которого(ых) входит решение поставленного(ых) в Вашем устном обращении вопроса(ов).");
 
