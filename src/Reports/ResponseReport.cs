@@ -44,9 +44,9 @@ namespace Bradatra.Reception.Offline.Reports
 			var ps = s.PageSetup;
 			// Text width is the page width minus the side margins. With an A4 width of 210 mm this
 			// is 210 − 30 − 15 = 165 mm, split 60/40 into 99 mm and 66 mm.
-			Unit tw = (Unit)ps.PageWidth - 
-				      (Unit)ps.LeftMargin -
-				      (Unit)ps.RightMargin;
+			Unit tw = ps.PageWidth - 
+				      ps.LeftMargin -
+				      ps.RightMargin;
 
 			Column c1 = t.AddColumn();
 			c1.Format.Alignment = ParagraphAlignment.Left;
@@ -77,7 +77,7 @@ namespace Bradatra.Reception.Offline.Reports
 			DefaultStyle.ParagraphFormat.SpaceAfter = Pt(6);
 
 			Style ContentStyle = d.AddStyle("Content", "Normal");
-			ContentStyle.ParagraphFormat.FirstLineIndent = new Unit(12.5, UnitType.Millimeter);
+			ContentStyle.ParagraphFormat.FirstLineIndent = Mm(12.5);
 			ContentStyle.ParagraphFormat.Alignment = ParagraphAlignment.Justify;
 
 			Style RightStyle = d.AddStyle("Right", "Normal");
