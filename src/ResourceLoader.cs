@@ -22,16 +22,16 @@ namespace Bradatra.Reception.Offline
             using (ZipFile dataZip = ZipFile.Read(new MemoryStream(Resources.Data)))
             {
                 Program.QuestionManager = new QuestionManager();
-                var serializer = new XmlSerializer(typeof(List<Domain.Question>));
+                var questionSerializer = new XmlSerializer(typeof(List<Domain.Question>));
                 using (Stream questionsStream = GetDataFile(dataZip, "Questions.xml"))
                 {
-                    Program.QuestionManager.Questions = (List<Domain.Question>) serializer.Deserialize(questionsStream);
+                    Program.QuestionManager.Questions = (List<Domain.Question>) questionSerializer.Deserialize(questionsStream);
                 }
                 Program.DepartmentManager = new DepartmentManager();
-                var serializer2 = new XmlSerializer(typeof(List<Domain.Department>));
+                var departmentSerializer = new XmlSerializer(typeof(List<Domain.Department>));
                 using (Stream depsStream = GetDataFile(dataZip, "Departments.xml"))
                 {
-                    Program.DepartmentManager.Departments = (List<Domain.Department>)serializer2.Deserialize(depsStream);
+                    Program.DepartmentManager.Departments = (List<Domain.Department>)departmentSerializer.Deserialize(depsStream);
                 }
             }
 

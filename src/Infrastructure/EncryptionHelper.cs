@@ -110,13 +110,13 @@ namespace Bradatra.Reception.Offline.Infrastructure
 								int writtenHashLength = resultMs.Read(writtenHash, 0, 20);
 								if (writtenHashLength == 20)
 								{
-									byte[] data2 = new byte[(int)resultMs.Length - (int)resultMs.Position];
-									resultMs.Read(data2, 0, data2.Length);
+									byte[] decryptedData = new byte[(int)resultMs.Length - (int)resultMs.Position];
+									resultMs.Read(decryptedData, 0, decryptedData.Length);
 
-									byte[] calculatedHash = new SHA1CryptoServiceProvider().ComputeHash(data2);
+									byte[] calculatedHash = new SHA1CryptoServiceProvider().ComputeHash(decryptedData);
 									if (ByteArraysEqual(writtenHash, calculatedHash))
 									{
-										return data2;
+										return decryptedData;
 									}
 								}
 

@@ -28,10 +28,10 @@ namespace Bradatra.Reception.Offline.Reports
 
 			s.AddParagraph("УПОЛНОМОЧЕННОЕ ЛИЦО, ЗАПИСАВШЕЕ ЗАЯВИТЕЛЯ НА ПРИЁМ:");
 			// The person who booked the request is the logged-in user.
-			var ss = SplitFullName(req.User.Name);
-			s.AddParagraph("фамилия: ").AddFormattedText(ss[0], "Data");
-			s.AddParagraph("имя: ").AddFormattedText(ss[1], "Data");
-			s.AddParagraph("отчество (при наличии): ").AddFormattedText(ss[2], "Data");
+			var nameParts = SplitFullName(req.User.Name);
+			s.AddParagraph("фамилия: ").AddFormattedText(nameParts[0], "Data");
+			s.AddParagraph("имя: ").AddFormattedText(nameParts[1], "Data");
+			s.AddParagraph("отчество (при наличии): ").AddFormattedText(nameParts[2], "Data");
 			s.AddParagraph("должность: ").AddFormattedText(req.User.Position, "Data");
 			s.AddParagraph("наименование органа: ").AddFormattedText(req.User.Department.Name, "Data");
 			
@@ -54,10 +54,10 @@ namespace Bradatra.Reception.Offline.Reports
 			s.AddParagraph("УПОЛНОМОЧЕННОЕ ЛИЦО, ОСУЩЕСТВЛЯЮЩЕЕ ПРИЁМ:");
 			// The person who held the reception comes from the CallRequest, not from the logged-in
 			// user.
-			ss = SplitFullName(cr.UserName);
-			s.AddParagraph("фамилия: ").AddFormattedText(ss[0], "Data");
-			s.AddParagraph("имя: ").AddFormattedText(ss[1], "Data");
-			s.AddParagraph("отчество (при наличии): ").AddFormattedText(ss[2], "Data");
+			nameParts = SplitFullName(cr.UserName);
+			s.AddParagraph("фамилия: ").AddFormattedText(nameParts[0], "Data");
+			s.AddParagraph("имя: ").AddFormattedText(nameParts[1], "Data");
+			s.AddParagraph("отчество (при наличии): ").AddFormattedText(nameParts[2], "Data");
 			s.AddParagraph("должность: ").AddFormattedText(cr.Position, "Data");
 
 			// Kept so that unlisted response types append their description on this same line.

@@ -38,10 +38,10 @@ namespace Bradatra.Reception.Offline.Reports
 			}
 
 			s.AddParagraph("УПОЛНОМОЧЕННОЕ ЛИЦО, ОСУЩЕСТВЛЯЮЩЕЕ ЛИЧНЫЙ ПРИЁМ:");
-			var ss = SplitFullName(r.User.Name);
-			s.AddParagraph("фамилия: ").AddFormattedText(ss[0], "Data");
-			s.AddParagraph("имя: ").AddFormattedText(ss[1], "Data");
-			s.AddParagraph("отчество (при наличии): ").AddFormattedText(ss[2], "Data");
+			var nameParts = SplitFullName(r.User.Name);
+			s.AddParagraph("фамилия: ").AddFormattedText(nameParts[0], "Data");
+			s.AddParagraph("имя: ").AddFormattedText(nameParts[1], "Data");
+			s.AddParagraph("отчество (при наличии): ").AddFormattedText(nameParts[2], "Data");
 			s.AddParagraph("должность: ").AddFormattedText(r.User.Position, "Data");
 
 			// Unlisted response types append their description to this heading line. Listed types
