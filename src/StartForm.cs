@@ -46,7 +46,7 @@ namespace Bradatra.Reception.Offline
         /// </summary>
         private void cmdStartReception_Click(object sender, EventArgs e)
         {
-            var callUser = new User{
+            var user = new User{
                 Department = GetDepartment(cbDepartment),
                 Login = txtLogin.Text.Trim(),
                 Name = txtName.Text.Trim(),
@@ -54,12 +54,12 @@ namespace Bradatra.Reception.Offline
             };
             // Only login and department are required; name and position may be empty. Login is
             // checked after Trim, so whitespace alone is rejected.
-            if (callUser.Login.Length == 0)
+            if (user.Login.Length == 0)
             {
                 ShowWarning("Укажите уникальный идентификатор уполномоченного лица");
                 return;
             }
-            if (callUser.Department == null)
+            if (user.Department == null)
             {
                 ShowWarning("Укажите наименование органа");
                 return;
@@ -68,12 +68,12 @@ namespace Bradatra.Reception.Offline
             // overwrites the last user. The start form is hidden, not closed.
             Hide();
 
-            Settings.Default.LastUser = callUser;
+            Settings.Default.LastUser = user;
             Settings.Default.Save();
 
             // Any sender other than cmdPersonalReception, in practice cmdCallReception, starts a
             // VideoConferenceCall reception.
-            var receptionForm = Program.ProcessFormManager.CreateForm(callUser, sender == cmdPersonalReception ? ReceptionMode.PersonalReception : ReceptionMode.VideoConferenceCall, null);
+            var receptionForm = Program.ProcessFormManager.CreateForm(user, sender == cmdPersonalReception ? ReceptionMode.PersonalReception : ReceptionMode.VideoConferenceCall, null);
             receptionForm.Show();
             receptionForm.Activate();
         }

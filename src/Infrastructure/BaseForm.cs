@@ -42,14 +42,14 @@ namespace Bradatra.Reception.Offline.Infrastructure
 
 		protected string OpenFileFromResources(string fileName, byte[] content)
 		{
-			string temp = System.IO.Path.GetFileNameWithoutExtension(fileName);
+			string baseName = System.IO.Path.GetFileNameWithoutExtension(fileName);
 			string ext = System.IO.Path.GetExtension(fileName);
 			int i = 0;
 
 			while (true)
 				try
 				{
-					string filePath = System.IO.Path.Combine(Program.TempDirectory, temp + (i == 0 ? "" : i.ToString()) + ext);
+					string filePath = System.IO.Path.Combine(Program.TempDirectory, baseName + (i == 0 ? "" : i.ToString()) + ext);
 
 					System.IO.File.WriteAllBytes(filePath, content);
 					System.Diagnostics.Process.Start(filePath);

@@ -36,9 +36,9 @@ namespace Bradatra.Reception.Offline.Reports
 			Style dataStyle = d.AddStyle("Data", "Normal");
 			dataStyle.Font.Bold = false;
 
-			Section cr = d.AddSection();
-			cr.PageSetup = ps;
-			cr.PageSetup.PageFormat = PageFormat.A4;
+			Section s = d.AddSection();
+			s.PageSetup = ps;
+			s.PageSetup.PageFormat = PageFormat.A4;
 			return d;
 		}
 
