@@ -27,9 +27,9 @@ namespace Bradatra.Reception.Offline.Reports
 			s.AddParagraph(r.GetFullAddress(), "Right").Format.SpaceAfter = Pt(60);
 
 			// The greeting uses the first name and patronymic, without the surname.
-			var greets = StringHelper.JoinStrings(new[] { r.FirstName, r.MiddleName });
+			var addresseeName = StringHelper.JoinStrings(new[] { r.FirstName, r.MiddleName });
 			var p1 = s.AddParagraph("Уважаемый(ая) ", "Title");
-			p1.AddFormattedText(greets, TextFormat.Italic);
+			p1.AddFormattedText(addresseeName, TextFormat.Italic);
 			p1.AddText("!");
 		}
 
@@ -71,20 +71,20 @@ namespace Bradatra.Reception.Offline.Reports
 			ps.BottomMargin = Mm(20);
 			ps.LeftMargin = Mm(30);
 
-			Style DefaultStyle = d.Styles["Normal"];
-			DefaultStyle.Font.Name = "Times New Roman";
-			DefaultStyle.Font.Size = 14;
-			DefaultStyle.ParagraphFormat.SpaceAfter = Pt(6);
+			Style defaultStyle = d.Styles["Normal"];
+			defaultStyle.Font.Name = "Times New Roman";
+			defaultStyle.Font.Size = 14;
+			defaultStyle.ParagraphFormat.SpaceAfter = Pt(6);
 
-			Style ContentStyle = d.AddStyle("Content", "Normal");
-			ContentStyle.ParagraphFormat.FirstLineIndent = Mm(12.5);
-			ContentStyle.ParagraphFormat.Alignment = ParagraphAlignment.Justify;
+			Style contentStyle = d.AddStyle("Content", "Normal");
+			contentStyle.ParagraphFormat.FirstLineIndent = Mm(12.5);
+			contentStyle.ParagraphFormat.Alignment = ParagraphAlignment.Justify;
 
-			Style RightStyle = d.AddStyle("Right", "Normal");
-			RightStyle.ParagraphFormat.Alignment = ParagraphAlignment.Right;
+			Style rightStyle = d.AddStyle("Right", "Normal");
+			rightStyle.ParagraphFormat.Alignment = ParagraphAlignment.Right;
 
-			Style TitleStyle = d.AddStyle("Title", "Normal");
-			TitleStyle.ParagraphFormat.Alignment = ParagraphAlignment.Center;
+			Style titleStyle = d.AddStyle("Title", "Normal");
+			titleStyle.ParagraphFormat.Alignment = ParagraphAlignment.Center;
 
 			Section s = d.AddSection();
 			s.PageSetup = ps;
